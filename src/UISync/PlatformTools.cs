@@ -1,0 +1,7 @@
+namespace UISync
+{
+	public abstract class PlatformTools
+	{
+		public abstract string WorkingDirectory { get; }
+	}
+}
